@@ -241,10 +241,9 @@ namespace ParameterDispatcher
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			// Setting DialogResult on a modally shown form closes it with that result. This goes
-			// through Form.ActiveForm, so it relies on this dialog being active when clicked.
+			// Setting DialogResult on a modally shown form closes it with that result.
 			// Enter also lands here because OK is the AcceptButton.
-			System.Windows.Forms.Form.ActiveForm.DialogResult=DialogResult.OK;
+			this.DialogResult=DialogResult.OK;
 		}
 		
 		/// <summary>
@@ -258,8 +257,8 @@ namespace ParameterDispatcher
 
 		private void button2_Click(object sender, System.EventArgs e)
 		{
-			// Closes the active form with Cancel, the same way as OK.
-			System.Windows.Forms.Form.ActiveForm.DialogResult=DialogResult.Cancel;
+			// Closes the dialog with Cancel, the same way as OK.
+			this.DialogResult=DialogResult.Cancel;
 		}
 	}
 }
