@@ -134,7 +134,7 @@ namespace ParameterDispatcher
 			this.OK_Button.Text = resources.GetString("OK_Button.Text");
 			this.OK_Button.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("OK_Button.TextAlign")));
 			this.OK_Button.Visible = ((bool)(resources.GetObject("OK_Button.Visible")));
-			this.OK_Button.Click += new System.EventHandler(this.button1_Click);
+			this.OK_Button.Click += new System.EventHandler(this.OK_Button_Click);
 			// 
 			// Cancel_Button
 			// 
@@ -158,7 +158,7 @@ namespace ParameterDispatcher
 			this.Cancel_Button.Text = resources.GetString("Cancel_Button.Text");
 			this.Cancel_Button.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("Cancel_Button.TextAlign")));
 			this.Cancel_Button.Visible = ((bool)(resources.GetObject("Cancel_Button.Visible")));
-			this.Cancel_Button.Click += new System.EventHandler(this.button2_Click);
+			this.Cancel_Button.Click += new System.EventHandler(this.Cancel_Button_Click);
 			// 
 			// PasswordErrorPicture
 			// 
@@ -239,7 +239,7 @@ namespace ParameterDispatcher
 		}
 		#endregion
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void OK_Button_Click(object sender, System.EventArgs e)
 		{
 			// Setting DialogResult on a modally shown form closes it with that result.
 			// Enter also lands here because OK is the AcceptButton.
@@ -255,7 +255,7 @@ namespace ParameterDispatcher
 			return PasswordText.Text;
 		}
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void Cancel_Button_Click(object sender, System.EventArgs e)
 		{
 			// Closes the dialog with Cancel, the same way as OK.
 			this.DialogResult=DialogResult.Cancel;
